@@ -1014,7 +1014,7 @@ namespace iDimensionDesktopWedge
             globalKeyCapture.Dispose();
         }
 
-        private void tsmExit_Click(object sender, EventArgs e)
+        internal void tsmExit_Click(object sender, EventArgs e)
         {
             isExitForReal = true;
             this.Close();
@@ -1540,6 +1540,7 @@ namespace iDimensionDesktopWedge
             {
                 ShowDeviceInfo(e.SerialNumber, "Connected", DimensionerHost);
                 Program.LogInfoMessage(this, string.Format("Connected to {0} at {1}", e.SerialNumber, qvMonitor.BaseUri));
+                AssertHotspotMatrixCompatibility(Properties.Settings.Default.HotspotId);
                 // The device clock is set on every reconnect while this setting is on.
                 if (Properties.Settings.Default.SetDimensionerDateTime)
                 {

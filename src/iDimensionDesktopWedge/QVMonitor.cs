@@ -1,11 +1,11 @@
-using Qubevu.Autoupdate.Server;
+using Image = System.Drawing.Image;
 using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Windows.Forms;
-using iDimensionDesktopWedge.SelsaVo;
+using SelsaVo;
 
 namespace iDimensionDesktopWedge
 {

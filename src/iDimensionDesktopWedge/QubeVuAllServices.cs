@@ -2,7 +2,7 @@ using System;
 using System.Net.Http;
 using System.Threading.Tasks;
 using System.Web.Services.Protocols;
-using iDimensionDesktopWedge.SelsaVo;
+using SelsaVo;
 using System.Xml.Serialization;
 using System.Xml;
 using System.IO;
@@ -132,7 +132,7 @@ namespace iDimensionDesktopWedge
             // be parsed, the method returns false without setting the clock.
             QVSystemTime systemTime = ((QubeVuService)server).GetSystemTime("+%:z");
             TimeSpan offset;
-            if (!TimeSpan.TryParse(systemTime.SystemTime.TrimEnd('\r', '\n'), out offset)) {
+            if (!TimeSpan.TryParse(systemTime.SystemTime.TrimEnd('\r', '\n').TrimStart('+'), out offset)) {
                 return false;
             }
             // Sends the device its local time as host UTC plus the device's offset, formatted as
@@ -146,7 +146,7 @@ namespace iDimensionDesktopWedge
             // once more using the new offset.
             systemTime = ((QubeVuService)server).GetSystemTime("+%:z");
             TimeSpan offsetNew;
-            if (TimeSpan.TryParse(systemTime.SystemTime.TrimEnd('\r', '\n'), out offsetNew)
+            if (TimeSpan.TryParse(systemTime.SystemTime.TrimEnd('\r', '\n').TrimStart('+'), out offsetNew)
                 && !offset.Equals(offsetNew))
             {
                 utcSystemTime = DateTimeOffset.UtcNow + offsetNew;
