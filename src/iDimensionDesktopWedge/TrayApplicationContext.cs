@@ -13,6 +13,7 @@ namespace iDimensionDesktopWedge
         internal NotifyIcon notifyIcon;
 
         private readonly MainForm mainForm;
+        private readonly Action terminate;
 
         public TrayApplicationContext(MainForm mainForm) : base(mainForm)
         {
@@ -44,7 +45,8 @@ namespace iDimensionDesktopWedge
 
             // An installer that has been started needs the program gone, whichever window
             // started it.
-            AutoUpdater.Instance.ApplicationNeedsToTerminate += () => mainForm.tsmExit_Click(this, EventArgs.Empty);
+            terminate = () => mainForm.tsmExit_Click(this, EventArgs.Empty);
+            AutoUpdater.Instance.ApplicationNeedsToTerminate += terminate;
         }
 
         private void RestartDimensioner()
@@ -70,6 +72,7 @@ namespace iDimensionDesktopWedge
 
         protected override void ExitThreadCore()
         {
+            AutoUpdater.Instance.ApplicationNeedsToTerminate -= terminate;
             notifyIcon.Visible = false;
             notifyIcon.Dispose();
             base.ExitThreadCore();

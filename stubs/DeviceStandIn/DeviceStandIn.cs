@@ -60,7 +60,7 @@ namespace DeviceStandIn
 
         private readonly object sync = new object();
         private readonly HttpListener listener = new HttpListener();
-        private readonly long captureIdBase = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+        private readonly long captureIdBase = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
         private int captureCount;
         private Item item;
         private string forcedStatus, forcedExtendedStatus, forcedError;

@@ -1,0 +1,163 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DeviceStandIn;
+using iDimensionDesktopWedge;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace iDimensionDesktopWedge.Tests
+{
+    internal static class Helpers
+    {
+        public static readonly string StubsBin = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "stubs", "bin"));
+
+        public static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        public static Device StartDevice()
+        {
+            var device = new Device();
+            device.Start(FreePort());
+            return device;
+        }
+
+        public static void WaitUntil(Func<bool> condition, int timeoutMilliseconds = 15000, string what = "condition")
+        {
+            var end = DateTime.Now.AddMilliseconds(timeoutMilliseconds);
+            while (!condition())
+            {
+                if (DateTime.Now > end)
+                    throw new TimeoutException("Timed out waiting for " + what);
+                Thread.Sleep(50);
+            }
+        }
+
+        /// <summary>Keeps the calling (UI) thread's messages flowing until the condition holds.</summary>
+        public static void PumpUntil(Func<bool> condition, int timeoutMilliseconds = 15000, string what = "condition")
+        {
+            var end = DateTime.Now.AddMilliseconds(timeoutMilliseconds);
+            while (!condition())
+            {
+                if (DateTime.Now > end)
+                    throw new TimeoutException("Timed out waiting for " + what);
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        public static T Get<T>(object target, string name)
+        {
+            var type = target.GetType();
+            while (type != null)
+            {
+                var field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (field != null)
+                    return (T)field.GetValue(target);
+                type = type.BaseType;
+            }
+            throw new MissingFieldException(target.GetType().Name, name);
+        }
+
+        public static object Call(object target, string name, params object[] args)
+        {
+            return target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
+        }
+
+        /// <summary>What the log file gained since the given length.</summary>
+        public static string LogSince(long length)
+        {
+            using (var stream = new FileStream(Program.LogFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            {
+                stream.Seek(Math.Min(length, stream.Length), SeekOrigin.Begin);
+                return new StreamReader(stream).ReadToEnd();
+            }
+        }
+
+        public static long LogLength()
+        {
+            return File.Exists(Program.LogFile) ? new FileInfo(Program.LogFile).Length : 0;
+        }
+    }
+
+    /// <summary>
+    /// The program started as the user starts it, Program.Main, on a thread of its own, with the
+    /// settings pointed at a dimensioner stand-in.
+    /// </summary>
+    internal sealed class RunningProgram : IDisposable
+    {
+        public readonly Device Device;
+        public readonly Thread Thread;
+        public readonly long LogStart;
+        public TrayApplicationContext Context;
+        public MainForm Form;
+
+        public RunningProgram(Action<Properties.Settings> configure = null, Device device = null)
+        {
+            Device = device ?? Helpers.StartDevice();
+            var settings = Properties.Settings.Default;
+            settings.HotkeyMappings = null;
+            settings.HotKey = "Ctrl+Shift+D";
+            settings.HotspotId = "";
+            settings.DimensionerHost = "127.0.0.1:" + Device.Port;
+            settings.SaveData = false;
+            settings.SaveImages = false;
+            configure?.Invoke(settings);
+            settings.Save();
+
+            Environment.SetEnvironmentVariable("PATH", Helpers.StubsBin + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+            LogStart = Helpers.LogLength();
+            Program.applicationContext = null;
+            Thread = new Thread(() => typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null));
+            Thread.SetApartmentState(ApartmentState.STA);
+            Thread.IsBackground = true;
+            Thread.Start();
+            Helpers.WaitUntil(() => Program.applicationContext != null && Program.applicationContext.MainForm != null
+                                    && Program.applicationContext.MainForm.IsHandleCreated, what: "the program to start");
+            Context = Program.applicationContext;
+            Form = (MainForm)Context.MainForm;
+        }
+
+        public T Ui<T>(Func<T> function)
+        {
+            return (T)Form.Invoke(function);
+        }
+
+        public void Ui(Action action)
+        {
+            Form.Invoke(action);
+        }
+
+        public ToolStripItem MenuItem(string text)
+        {
+            return Ui(() => Context.notifyIcon.ContextMenuStrip.Items.Cast<ToolStripItem>().First(i => i.Text == text));
+        }
+
+        public string Log()
+        {
+            return Helpers.LogSince(LogStart);
+        }
+
+        public void Dispose()
+        {
+            if (Thread.IsAlive && !Form.IsDisposed)
+            {
+                try { Form.BeginInvoke((Action)(() => Form.tsmExit_Click(this, EventArgs.Empty))); } catch { }
+                Thread.Join(10000);
+            }
+            Device.Stop();
+        }
+    }
+}
