@@ -104,8 +104,11 @@ namespace iDimensionDesktopWedge.Tests
         public TrayApplicationContext Context;
         public MainForm Form;
 
+        private readonly bool ownDevice;
+
         public RunningProgram(Action<Properties.Settings> configure = null, Device device = null)
         {
+            ownDevice = device == null;
             Device = device ?? Helpers.StartDevice();
             var settings = Properties.Settings.Default;
             settings.HotkeyMappings = null;
@@ -157,7 +160,36 @@ namespace iDimensionDesktopWedge.Tests
                 try { Form.BeginInvoke((Action)(() => Form.tsmExit_Click(this, EventArgs.Empty))); } catch { }
                 Thread.Join(10000);
             }
-            Device.Stop();
+            if (ownDevice)
+                Device.Stop();
+        }
+
+        public T Control<T>(string name) where T : System.Windows.Forms.Control
+        {
+            return Helpers.Get<T>(Form, name);
+        }
+
+        public string Text(string controlName)
+        {
+            return Ui(() => Control<System.Windows.Forms.Control>(controlName).Text);
+        }
+
+        /// <summary>The texts of the balloons that the tray icon shows now.</summary>
+        public string[] Balloons()
+        {
+            return Ui(() => Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "BalloonWindow").Select(f => f.Text).ToArray());
+        }
+
+        public void WaitForText(string controlName, Func<string, bool> condition, string what)
+        {
+            try
+            {
+                Helpers.WaitUntil(() => condition(Text(controlName)), what: what);
+            }
+            catch (TimeoutException)
+            {
+                throw new TimeoutException("Timed out waiting for " + what + "; " + controlName + " shows: " + Text(controlName));
+            }
         }
     }
 }
