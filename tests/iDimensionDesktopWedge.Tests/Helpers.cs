@@ -63,7 +63,7 @@ namespace iDimensionDesktopWedge.Tests
             var type = target.GetType();
             while (type != null)
             {
-                var field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                var field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
                 if (field != null)
                     return (T)field.GetValue(target);
                 type = type.BaseType;
@@ -106,24 +106,18 @@ namespace iDimensionDesktopWedge.Tests
 
         private readonly bool ownDevice;
 
-        public RunningProgram(Action<Properties.Settings> configure = null, Device device = null)
+        public RunningProgram(Action<Properties.Settings> configure = null, Device device = null, bool keepSettings = false)
         {
             ownDevice = device == null;
             Device = device ?? Helpers.StartDevice();
             var settings = Properties.Settings.Default;
-            settings.HotkeyMappings = null;
-            settings.HotKey = "Ctrl+Shift+D";
-            settings.HotspotId = "";
-            settings.DimensionerHost = "127.0.0.1:" + Device.Port;
-            settings.SaveData = false;
-            settings.SaveImages = false;
-            configure?.Invoke(settings);
-            settings.Save();
+            if (!keepSettings)
+                Configure(settings, configure);
 
             Environment.SetEnvironmentVariable("PATH", Helpers.StubsBin + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+            Thread = new Thread(() => typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null));
             LogStart = Helpers.LogLength();
             Program.applicationContext = null;
-            Thread = new Thread(() => typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null));
             Thread.SetApartmentState(ApartmentState.STA);
             Thread.IsBackground = true;
             Thread.Start();
@@ -131,6 +125,23 @@ namespace iDimensionDesktopWedge.Tests
                                     && Program.applicationContext.MainForm.IsHandleCreated, what: "the program to start");
             Context = Program.applicationContext;
             Form = (MainForm)Context.MainForm;
+        }
+
+        private void Configure(Properties.Settings settings, Action<Properties.Settings> configure)
+        {
+            settings.HotkeyMappings = null;
+            settings.DataFileValues = null;
+            settings.RunAtStartup = false;
+            settings.SetDimensionerDateTime = false;
+            settings.HotKey = "Ctrl+Shift+D";
+            settings.Command = "%LENGTH%%TAB%%WIDTH%%TAB%%HEIGHT%%TAB%%WEIGHT%%ENTER%";
+            settings.DataFileName = "measurements.csv";
+            settings.HotspotId = "";
+            settings.DimensionerHost = "127.0.0.1:" + Device.Port;
+            settings.SaveData = false;
+            settings.SaveImages = false;
+            configure?.Invoke(settings);
+            settings.Save();
         }
 
         public T Ui<T>(Func<T> function)
@@ -141,6 +152,26 @@ namespace iDimensionDesktopWedge.Tests
         public void Ui(Action action)
         {
             Form.Invoke(action);
+        }
+
+        /// <summary>Waits for an open window of the given type, such as a dialog that a click opened.</summary>
+        public Form OpenForm(string typeName, Func<Form, bool> condition = null)
+        {
+            Form found = null;
+            Helpers.WaitUntil(() => (found = Ui(() => Application.OpenForms.Cast<Form>()
+                .FirstOrDefault(f => f.GetType().Name == typeName && f.Visible && (condition == null || condition(f))))) != null, what: typeName);
+            return found;
+        }
+
+        /// <summary>Clicks later on the UI thread, for a click that opens a modal dialog.</summary>
+        public void ClickLater(ToolStripItem item)
+        {
+            Form.BeginInvoke((Action)item.PerformClick);
+        }
+
+        public void ClickLater(Button button)
+        {
+            Form.BeginInvoke((Action)button.PerformClick);
         }
 
         public ToolStripItem MenuItem(string text)
