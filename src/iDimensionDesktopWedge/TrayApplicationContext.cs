@@ -62,12 +62,10 @@ namespace iDimensionDesktopWedge
             }
         }
 
+        // Not modal: an update that is installed from it ends the program's own message loop.
         private void ShowUpdateForm()
         {
-            using (var updateForm = new UpdateForm())
-            {
-                updateForm.ShowDialog();
-            }
+            new UpdateForm().Show();
         }
 
         protected override void ExitThreadCore()
