@@ -161,8 +161,7 @@ namespace iDimensionDesktopWedge.Tests
 
                 program.ClickLater(Control<Button>(form, "btnInstallUpdate"));
                 Helpers.WaitUntil(() => File.Exists(installerLog) && File.ReadAllText(installerLog).Contains("installer stand-in started"), what: "the installer");
-                var ended = program.Thread.Join(5000);
-                Assert.True(ended, "the program ends for the installer; main disposed=" + program.Form.IsDisposed + " update disposed=" + form.IsDisposed + " open=" + string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name)));
+                Assert.True(program.Ended.Wait(10000), "the program ends for the installer");
             }
         }
     }

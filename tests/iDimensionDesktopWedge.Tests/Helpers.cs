@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -93,13 +94,58 @@ namespace iDimensionDesktopWedge.Tests
     }
 
     /// <summary>
+    /// The one thread that runs the program and every window of the tests, one after the other:
+    /// Mono's WindowsFormsSynchronizationContext stays bound to the first thread that has a window.
+    /// </summary>
+    internal static class UiThread
+    {
+        private static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+
+        static UiThread()
+        {
+            var thread = new Thread(() =>
+            {
+                foreach (var action in work.GetConsumingEnumerable())
+                    action();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+        }
+
+        public static void Post(Action action)
+        {
+            work.Add(action);
+        }
+
+        public static T Run<T>(Func<T> function)
+        {
+            var result = default(T);
+            Exception error = null;
+            using (var done = new ManualResetEventSlim())
+            {
+                Post(() =>
+                {
+                    try { result = function(); }
+                    catch (Exception e) { error = e; }
+                    finally { done.Set(); }
+                });
+                done.Wait();
+            }
+            if (error != null)
+                throw new TargetInvocationException(error);
+            return result;
+        }
+    }
+
+    /// <summary>
     /// The program started as the user starts it, Program.Main, on a thread of its own, with the
     /// settings pointed at a dimensioner stand-in.
     /// </summary>
     internal sealed class RunningProgram : IDisposable
     {
         public readonly Device Device;
-        public readonly Thread Thread;
+        public readonly ManualResetEventSlim Ended = new ManualResetEventSlim();
         public readonly long LogStart;
         public TrayApplicationContext Context;
         public MainForm Form;
@@ -115,16 +161,19 @@ namespace iDimensionDesktopWedge.Tests
                 Configure(settings, configure);
 
             Environment.SetEnvironmentVariable("PATH", Helpers.StubsBin + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
-            Thread = new Thread(() => typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null));
             LogStart = Helpers.LogLength();
             Program.applicationContext = null;
-            Thread.SetApartmentState(ApartmentState.STA);
-            Thread.IsBackground = true;
-            Thread.Start();
+            UiThread.Post(() =>
+            {
+                try { typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null); }
+                finally { Ended.Set(); }
+            });
             Helpers.WaitUntil(() => Program.applicationContext != null && Program.applicationContext.MainForm != null
                                     && Program.applicationContext.MainForm.IsHandleCreated, what: "the program to start");
             Context = Program.applicationContext;
             Form = (MainForm)Context.MainForm;
+            // Shown, then hidden to the tray: the start has run through.
+            Helpers.WaitUntil(() => Form.Created && !Ui(() => Form.Visible), what: "the window to hide to the tray");
         }
 
         private void Configure(Properties.Settings settings, Action<Properties.Settings> configure)
@@ -137,6 +186,7 @@ namespace iDimensionDesktopWedge.Tests
             settings.Command = "%LENGTH%%TAB%%WIDTH%%TAB%%HEIGHT%%TAB%%WEIGHT%%ENTER%";
             settings.DataFileName = "measurements.csv";
             settings.HotspotId = "";
+            settings.StatusWindowPinnedLocation = System.Drawing.Point.Empty;
             settings.DimensionerHost = "127.0.0.1:" + Device.Port;
             settings.SaveData = false;
             settings.SaveImages = false;
@@ -186,10 +236,10 @@ namespace iDimensionDesktopWedge.Tests
 
         public void Dispose()
         {
-            if (Thread.IsAlive && !Form.IsDisposed)
+            if (!Ended.IsSet && !Form.IsDisposed)
             {
                 try { Form.BeginInvoke((Action)(() => Form.tsmExit_Click(this, EventArgs.Empty))); } catch { }
-                Thread.Join(10000);
+                Ended.Wait(10000);
             }
             if (ownDevice)
                 Device.Stop();

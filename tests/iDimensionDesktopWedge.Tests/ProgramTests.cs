@@ -28,7 +28,7 @@ namespace iDimensionDesktopWedge.Tests
 
                 var exit = program.MenuItem("Exit");
                 program.Form.BeginInvoke((Action)exit.PerformClick);
-                Assert.True(program.Thread.Join(10000), "Exit ends Program.Main");
+                Assert.True(program.Ended.Wait(10000), "Exit ends Program.Main");
                 Assert.True(program.Form.IsDisposed);
             }
         }
@@ -112,12 +112,12 @@ namespace iDimensionDesktopWedge.Tests
                     var captureId = rows[2].Split(',')[0];
                     Assert.EndsWith(",SECOND,12.5,8,4,in,2.75,lb", rows[2]);
 
+                    Helpers.WaitUntil(() => File.ReadAllText(Path.Combine(dataRoot, ".last")).Trim() == captureId, what: "the .last file");
                     var captureDir = Directory.GetDirectories(Path.GetDirectoryName(dayFile), captureId + "_*").Single();
-                    Helpers.WaitUntil(() => File.Exists(Path.Combine(captureDir, captureId + "_highres.png")), what: "the pictures");
+                    Assert.True(File.Exists(Path.Combine(captureDir, captureId + "_highres.png")));
                     Assert.True(File.Exists(Path.Combine(captureDir, captureId + "_lowres.png")));
                     Assert.Equal(new[] { rows[0], rows[2] }, File.ReadAllLines(Path.Combine(captureDir, dataFile)));
                     Assert.Contains("CaptureId=\"" + captureId + "\"", File.ReadAllText(Path.Combine(captureDir, "status.xml")));
-                    Assert.Equal(captureId, File.ReadAllText(Path.Combine(dataRoot, ".last")).Trim());
                 }
 
                 // Started again while the device still shows the second scan: it is not saved twice.
