@@ -67,6 +67,9 @@ namespace QubeVuEngApp
                         break;
 
                     case PictureBoxSizeMode.CenterImage:
+                        // CenterImage shows the image at native size, so the scale is 1.
+                        sx = 1;
+                        sy = 1;
                         vx = (int)(picBox.Width - picBox.Image.Width * sx) / 2;
                         vy = (int)(picBox.Height - picBox.Image.Height * sy) / 2;
                         break;

@@ -72,7 +72,7 @@ namespace DeviceStandIn
 
         public string SerialNo = "SN-STANDIN-0001";
         public string ModelNo = "IDIM100";
-        public string LastRestartMode;
+        public string LastRestartMode, LastHotspotId;
         public int Port { get; private set; }
 
         public DateTime Clock
@@ -143,6 +143,8 @@ namespace DeviceStandIn
                     using (var reader = new StreamReader(request.InputStream, Encoding.UTF8))
                         query.Add(HttpUtility.ParseQueryString(reader.ReadToEnd()));
                 }
+                if (query["hotspotId"] != null)
+                    LastHotspotId = query["hotspotId"];
                 var path = request.Url.AbsolutePath.TrimEnd('/').ToLowerInvariant();
                 var method = path.Substring(path.LastIndexOf('/') + 1);
 

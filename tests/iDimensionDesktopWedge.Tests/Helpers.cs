@@ -149,6 +149,7 @@ namespace iDimensionDesktopWedge.Tests
         public readonly long LogStart;
         public TrayApplicationContext Context;
         public MainForm Form;
+        private SynchronizationContext uiContext;
 
         private readonly bool ownDevice;
 
@@ -172,6 +173,7 @@ namespace iDimensionDesktopWedge.Tests
                                     && Program.applicationContext.MainForm.IsHandleCreated, what: "the program to start");
             Context = Program.applicationContext;
             Form = (MainForm)Context.MainForm;
+            uiContext = Ui(() => SynchronizationContext.Current);
             // Shown, then hidden to the tray: the start has run through.
             Helpers.WaitUntil(() => Form.Created && !Ui(() => Form.Visible), what: "the window to hide to the tray");
         }
@@ -239,7 +241,13 @@ namespace iDimensionDesktopWedge.Tests
             if (!Ended.IsSet && !Form.IsDisposed)
             {
                 try { Form.BeginInvoke((Action)(() => Form.tsmExit_Click(this, EventArgs.Empty))); } catch { }
-                Ended.Wait(10000);
+            }
+            // After some clicks on a menu that was never shown, Mono's message loop misses the end
+            // of the main window; it is ended here so that the next test gets the UI thread.
+            if (!Ended.Wait(5000))
+            {
+                uiContext.Post(_ => Application.ExitThread(), null);
+                Ended.Wait(5000);
             }
             if (ownDevice)
                 Device.Stop();

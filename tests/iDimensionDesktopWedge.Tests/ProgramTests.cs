@@ -146,14 +146,18 @@ namespace iDimensionDesktopWedge.Tests
             device.Stop();
         }
 
-        [Fact]
-        public void MatrixModelWithoutHotspotIdBringsAWarning()
+        [Theory]
+        [InlineData("IDIM500", "", "Connection is made to a Matrix system, but no hotspot id is specified in configuration.")]
+        [InlineData("IDIM100", "2", "Connection is made to a non-Matrix system, but a hotspot id is specified in configuration.")]
+        public void HotspotIdThatDoesNotFitTheModelBringsAWarning(string model, string hotspotId, string warning)
         {
             var device = Helpers.StartDevice();
-            device.ModelNo = "IDIM500";
-            using (var program = new RunningProgram(null, device))
+            device.ModelNo = model;
+            using (var program = new RunningProgram(s => s.HotspotId = hotspotId, device))
             {
-                Helpers.WaitUntil(() => program.Balloons().Any(b => b.Contains("Connection is made to a Matrix system, but no hotspot id")), what: "the Matrix warning");
+                Helpers.WaitUntil(() => program.Balloons().Contains(warning), what: "the warning");
+                program.Ui(() => program.Form.RestartDimensioner());
+                Assert.Equal(new[] { "REBOOT", hotspotId == "" ? null : hotspotId }, new[] { device.LastRestartMode, device.LastHotspotId });
             }
             device.Stop();
         }
