@@ -106,7 +106,10 @@ namespace iDimensionDesktopWedge.Tests
             var thread = new Thread(() =>
             {
                 foreach (var action in work.GetConsumingEnumerable())
-                    action();
+                {
+                    try { action(); }
+                    catch (Exception e) { Console.Error.WriteLine(e); }
+                }
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
@@ -150,6 +153,7 @@ namespace iDimensionDesktopWedge.Tests
         public TrayApplicationContext Context;
         public MainForm Form;
         private SynchronizationContext uiContext;
+        private Exception mainError;
 
         private readonly bool ownDevice;
 
@@ -167,8 +171,10 @@ namespace iDimensionDesktopWedge.Tests
             UiThread.Post(() =>
             {
                 try { typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null); }
+                catch (Exception e) { mainError = e; }
                 finally { Ended.Set(); }
             });
+            Helpers.WaitUntil(() => mainError == null ? Program.applicationContext != null : throw new Exception("Program.Main failed", mainError));
             Helpers.WaitUntil(() => Program.applicationContext != null && Program.applicationContext.MainForm != null
                                     && Program.applicationContext.MainForm.IsHandleCreated, what: "the program to start");
             Context = Program.applicationContext;
@@ -244,10 +250,10 @@ namespace iDimensionDesktopWedge.Tests
             }
             // After some clicks on a menu that was never shown, Mono's message loop misses the end
             // of the main window; it is ended here so that the next test gets the UI thread.
-            if (!Ended.Wait(5000))
+            // Each quit ends the innermost loop, so one is posted until the program's own has ended.
+            for (var i = 0; i < 10 && !Ended.Wait(i == 0 ? 5000 : 500); i++)
             {
                 uiContext.Post(_ => Application.ExitThread(), null);
-                Ended.Wait(5000);
             }
             if (ownDevice)
                 Device.Stop();
