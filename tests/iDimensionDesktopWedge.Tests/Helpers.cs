@@ -101,8 +101,12 @@ namespace iDimensionDesktopWedge.Tests
     {
         private static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
 
+        /// <summary>Exceptions that reached the message loop: Mono would show a modal dialog for them.</summary>
+        public static readonly ConcurrentQueue<Exception> Unhandled = new ConcurrentQueue<Exception>();
+
         static UiThread()
         {
+            Application.ThreadException += (sender, e) => Unhandled.Enqueue(e.Exception);
             var thread = new Thread(() =>
             {
                 foreach (var action in work.GetConsumingEnumerable())
@@ -133,7 +137,8 @@ namespace iDimensionDesktopWedge.Tests
                     catch (Exception e) { error = e; }
                     finally { done.Set(); }
                 });
-                done.Wait();
+                if (!done.Wait(30000))
+                    throw new TimeoutException("The UI thread does not answer");
             }
             if (error != null)
                 throw new TargetInvocationException(error);
@@ -204,12 +209,15 @@ namespace iDimensionDesktopWedge.Tests
 
         public T Ui<T>(Func<T> function)
         {
-            return (T)Form.Invoke(function);
+            var call = Form.BeginInvoke(function);
+            if (!call.AsyncWaitHandle.WaitOne(20000))
+                throw new TimeoutException("The program's UI thread does not answer");
+            return (T)Form.EndInvoke(call);
         }
 
         public void Ui(Action action)
         {
-            Form.Invoke(action);
+            Ui(() => { action(); return 0; });
         }
 
         /// <summary>Waits for an open window of the given type, such as a dialog that a click opened.</summary>
@@ -257,6 +265,9 @@ namespace iDimensionDesktopWedge.Tests
             }
             if (ownDevice)
                 Device.Stop();
+            Exception unhandled;
+            if (UiThread.Unhandled.TryDequeue(out unhandled))
+                throw new Exception("Unhandled in the program", unhandled);
         }
 
         public T Control<T>(string name) where T : System.Windows.Forms.Control
