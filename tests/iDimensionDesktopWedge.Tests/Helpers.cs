@@ -209,6 +209,8 @@ namespace iDimensionDesktopWedge.Tests
 
         public T Ui<T>(Func<T> function)
         {
+            if (!Form.InvokeRequired)
+                return function();
             var call = Form.BeginInvoke(function);
             if (!call.AsyncWaitHandle.WaitOne(20000))
                 throw new TimeoutException("The program's UI thread does not answer");
