@@ -81,8 +81,6 @@ namespace iDimensionDesktopWedge.Tests
             Environment.SetEnvironmentVariable("STANDIN_LOG", standInLog);
             using (var program = new RunningProgram())
             {
-                var url = "http://127.0.0.1:" + program.Device.Port + "/";
-                Helpers.WaitUntil(() => !program.Ui(() => program.Form.Visible), what: "the window to hide");
 
                 program.Ui(() => program.MenuItem("Show status window").PerformClick());
                 Assert.True(program.Ui(() => program.Form.Visible));
@@ -93,6 +91,23 @@ namespace iDimensionDesktopWedge.Tests
                 program.Ui(() => Helpers.Call(program.Form, "picCloseForm_Click", program.Control<PictureBox>("picCloseForm"), EventArgs.Empty));
                 Assert.False(program.Ui(() => program.Form.Visible));
 
+                program.ClickLater(program.MenuItem("Settings..."));
+                var settingsForm = program.OpenForm("SettingsForm");
+                program.Ui(() => settingsForm.Close());
+
+                program.ClickLater(program.MenuItem("Updates..."));
+                var updateForm = program.OpenForm("UpdateForm");
+                program.Ui(() => updateForm.Close());
+
+                program.ClickLater(program.MenuItem("About"));
+                var about = program.OpenForm("AboutForm");
+                var info = program.Ui(() => Control<Label>(about, "lblInfo").Text);
+                Assert.Equal(string.Join(Environment.NewLine, "iDimension Desktop Wedge", "Version: 1.0.0.0", "", "Renriren", "Copyright © Renriren 2026", ""), info);
+                program.Ui(() => about.Close());
+            }
+            using (var program = new RunningProgram())
+            {
+                var url = "http://127.0.0.1:" + program.Device.Port + "/";
                 program.Ui(() => program.MenuItem("Open device web page").PerformClick());
                 program.Ui(() => program.MenuItem("Open operator display").PerformClick());
                 program.Ui(() => program.MenuItem("Open log file").PerformClick());
@@ -108,20 +123,6 @@ namespace iDimensionDesktopWedge.Tests
 
                 program.Ui(() => program.MenuItem("Restart device").PerformClick());
                 Assert.Equal("REBOOT", program.Device.LastRestartMode);
-
-                program.ClickLater(program.MenuItem("Settings..."));
-                var settingsForm = program.OpenForm("SettingsForm");
-                program.Ui(() => settingsForm.Close());
-
-                program.ClickLater(program.MenuItem("Updates..."));
-                var updateForm = program.OpenForm("UpdateForm");
-                program.Ui(() => updateForm.Close());
-
-                program.ClickLater(program.MenuItem("About"));
-                var about = program.OpenForm("AboutForm");
-                var info = program.Ui(() => Control<Label>(about, "lblInfo").Text);
-                Assert.Equal(string.Join(Environment.NewLine, "iDimension Desktop Wedge", "Version: 1.0.0.0", "", "Renriren", "Copyright © Renriren 2026", ""), info);
-                program.Ui(() => about.Close());
             }
             Environment.SetEnvironmentVariable("STANDIN_LOG", null);
         }

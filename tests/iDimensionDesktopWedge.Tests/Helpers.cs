@@ -256,6 +256,9 @@ namespace iDimensionDesktopWedge.Tests
         {
             if (!Ended.IsSet && !Form.IsDisposed)
             {
+                // A dialog that a test has just closed unwinds its own loop first, as it has by the
+                // time a user reaches the tray menu's Exit.
+                Thread.Sleep(300);
                 try { Form.BeginInvoke((Action)(() => Form.tsmExit_Click(this, EventArgs.Empty))); } catch { }
             }
             // After some clicks on a menu that was never shown, Mono's message loop misses the end
