@@ -46,19 +46,6 @@ namespace iDimensionDesktopWedge.Tests
             }
         }
 
-        /// <summary>Keeps the calling (UI) thread's messages flowing until the condition holds.</summary>
-        public static void PumpUntil(Func<bool> condition, int timeoutMilliseconds = 15000, string what = "condition")
-        {
-            var end = DateTime.Now.AddMilliseconds(timeoutMilliseconds);
-            while (!condition())
-            {
-                if (DateTime.Now > end)
-                    throw new TimeoutException("Timed out waiting for " + what);
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-        }
-
         public static T Get<T>(object target, string name)
         {
             var type = target.GetType();
@@ -162,6 +149,12 @@ namespace iDimensionDesktopWedge.Tests
 
         private readonly bool ownDevice;
 
+        static RunningProgram()
+        {
+            // The browser and Explorer stand-ins are found on PATH, as the start command puts them.
+            Environment.SetEnvironmentVariable("PATH", Helpers.StubsBin + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+        }
+
         public RunningProgram(Action<Properties.Settings> configure = null, Device device = null, bool keepSettings = false)
         {
             ownDevice = device == null;
@@ -170,7 +163,6 @@ namespace iDimensionDesktopWedge.Tests
             if (!keepSettings)
                 Configure(settings, configure);
 
-            Environment.SetEnvironmentVariable("PATH", Helpers.StubsBin + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
             LogStart = Helpers.LogLength();
             Program.applicationContext = null;
             UiThread.Post(() =>
