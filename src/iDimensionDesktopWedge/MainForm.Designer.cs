@@ -228,6 +228,7 @@ namespace iDimensionDesktopWedge
             this.lblDataLocation.TabStop = true;
             this.lblDataLocation.Text = "{data location}";
             this.lblDataLocation.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lblDataLocation.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblDataLocation_LinkClicked);
             // 
             // lblDataLocationLbl
             // 
@@ -389,6 +390,8 @@ namespace iDimensionDesktopWedge
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "MainForm";
+            // Mono workaround: set here, as a change in RestoreForm recreates the handle and Mono raises Load again.
+            this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "iDimension®";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);

@@ -585,7 +585,8 @@ namespace iDimensionDesktopWedge
             this.MinimizeBox = false;
             this.Name = "SettingsForm";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            // Mono workaround: Mono does not keep a CenterParent dialog on the screen when the status window is hidden.
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Keyboard Wedge - Settings";
             this.ResumeLayout(false);
             this.PerformLayout();

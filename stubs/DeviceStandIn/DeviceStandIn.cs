@@ -283,7 +283,8 @@ namespace DeviceStandIn
 
         private XElement LiveScaleData(string name)
         {
-            lock (sync) return ScaleData(name, liveWeight, liveScaleFactor, liveStable, liveWeightUnit);
+            // While an item lies on the scale, the live reading is its weight.
+            lock (sync) return item != null ? ScaleData(name, item, true) : ScaleData(name, liveWeight, liveScaleFactor, liveStable, liveWeightUnit);
         }
 
         private XElement ScaleData(string name, int weight, int scaleFactor, bool stable, string unit)

@@ -83,7 +83,8 @@ namespace iDimensionDesktopWedge.Tests
             {
 
                 program.Ui(() => program.MenuItem("Show status window").PerformClick());
-                Assert.True(program.Ui(() => program.Form.Visible));
+                System.Threading.Thread.Sleep(1000);
+                Assert.True(program.Ui(() => program.Form.Visible && program.Form.WindowState == FormWindowState.Normal));
                 program.Ui(() => Helpers.Call(program.Form, "picAlwaysOnTop_Click", null, EventArgs.Empty));
                 Assert.Equal(program.Ui(() => program.Form.Location), Properties.Settings.Default.StatusWindowPinnedLocation);
                 program.Ui(() => Helpers.Call(program.Form, "picAlwaysOnTop_Click", null, EventArgs.Empty));
@@ -112,12 +113,14 @@ namespace iDimensionDesktopWedge.Tests
                 program.Ui(() => program.MenuItem("Open operator display").PerformClick());
                 program.Ui(() => program.MenuItem("Open log file").PerformClick());
                 program.Ui(() => program.MenuItem("Open data folder").PerformClick());
-                Helpers.WaitUntil(() => File.ReadAllLines(standInLog).Length == 4, what: "the browser and explorer stand-ins");
+                program.Ui(() => Helpers.Call(program.Control<LinkLabel>("lblDataLocation"), "OnLinkClicked", new LinkLabelLinkClickedEventArgs(null)));
+                Helpers.WaitUntil(() => File.ReadAllLines(standInLog).Length == 5, what: "the browser and explorer stand-ins");
                 Assert.Equal(new[]
                 {
                     "chrome.exe " + url,
                     "chrome.exe " + url + "operatordisplay",
                     "explorer.exe " + Program.LogFile,
+                    "explorer.exe " + program.Text("lblDataLocation"),
                     "explorer.exe " + program.Text("lblDataLocation")
                 }.OrderBy(l => l), File.ReadAllLines(standInLog).OrderBy(l => l));
 

@@ -1,5 +1,8 @@
 using System;
+using System.Configuration;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Xunit;
@@ -87,6 +90,31 @@ namespace iDimensionDesktopWedge.Tests
             finally
             {
                 newDevice.Stop();
+            }
+        }
+
+        [Fact]
+        public void AHostChangedWithoutAUserConfigIsPolledAndKeptWithTheOtherSettings()
+        {
+            // Mono keeps user.config where its own settings provider says, once a setting has been read.
+            Assert.NotNull(Properties.Settings.Default.DimensionerHost);
+            var provider = typeof(LocalFileSettingsProvider).Assembly.GetType("System.Configuration.CustomizableFileSettingsProvider");
+            File.Delete((string)provider.GetProperty("UserLocalFullPath", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null));
+            Properties.Settings.Default.Reload();
+            using (var program = new RunningProgram(keepSettings: true))
+            {
+                var settingsForm = OpenSettings(program);
+                program.Ui(() =>
+                {
+                    Control<TextBox>(settingsForm, "txtHost").Text = "127.0.0.1:" + program.Device.Port;
+                    Control<Button>(settingsForm, "btnOK").PerformClick();
+                });
+                Helpers.WaitUntil(() => program.Ui(() => program.Form.qvMonitor.BaseUri.Port) == program.Device.Port, what: "the monitor to move");
+                program.WaitForText("lblHost", t => t.Contains(" - Running | "), "the new host");
+
+                var saved = new Properties.Settings();
+                Assert.Equal(new[] { "127.0.0.1:" + program.Device.Port, "measurements.csv", "Ctrl+Shift+D", "http://127.0.0.1:8090/version" },
+                    new[] { saved.DimensionerHost, saved.DataFileName, saved.HotKey, saved.CheckForLatestVersionUrl });
             }
         }
 
