@@ -81,7 +81,6 @@ namespace iDimensionDesktopWedge.Tests
             Environment.SetEnvironmentVariable("STANDIN_LOG", standInLog);
             using (var program = new RunningProgram())
             {
-
                 program.Ui(() => program.MenuItem("Show status window").PerformClick());
                 System.Threading.Thread.Sleep(1000);
                 Assert.True(program.Ui(() => program.Form.Visible && program.Form.WindowState == FormWindowState.Normal));
@@ -109,6 +108,7 @@ namespace iDimensionDesktopWedge.Tests
             using (var program = new RunningProgram())
             {
                 var url = "http://127.0.0.1:" + program.Device.Port + "/";
+                var openDataFolder = "explorer.exe " + program.Text("lblDataLocation");
                 program.Ui(() => program.MenuItem("Open device web page").PerformClick());
                 program.Ui(() => program.MenuItem("Open operator display").PerformClick());
                 program.Ui(() => program.MenuItem("Open log file").PerformClick());
@@ -120,8 +120,8 @@ namespace iDimensionDesktopWedge.Tests
                     "chrome.exe " + url,
                     "chrome.exe " + url + "operatordisplay",
                     "explorer.exe " + Program.LogFile,
-                    "explorer.exe " + program.Text("lblDataLocation"),
-                    "explorer.exe " + program.Text("lblDataLocation")
+                    openDataFolder,
+                    openDataFolder
                 }.OrderBy(l => l), File.ReadAllLines(standInLog).OrderBy(l => l));
 
                 program.Ui(() => program.MenuItem("Restart device").PerformClick());
