@@ -171,9 +171,9 @@ namespace iDimensionDesktopWedge.Tests
                 catch (Exception e) { mainError = e; }
                 finally { Ended.Set(); }
             });
-            Helpers.WaitUntil(() => mainError == null ? Program.applicationContext != null : throw new Exception("Program.Main failed", mainError));
-            Helpers.WaitUntil(() => Program.applicationContext != null && Program.applicationContext.MainForm != null
-                                    && Program.applicationContext.MainForm.IsHandleCreated, what: "the program to start");
+            Helpers.WaitUntil(() => mainError != null ? throw new Exception("Program.Main failed", mainError)
+                                    : Program.applicationContext != null && Program.applicationContext.MainForm != null
+                                      && Program.applicationContext.MainForm.IsHandleCreated, what: "the program to start");
             Context = Program.applicationContext;
             Form = (MainForm)Context.MainForm;
             uiContext = Ui(() => SynchronizationContext.Current);
