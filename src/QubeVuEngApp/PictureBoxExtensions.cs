@@ -49,12 +49,11 @@ namespace QubeVuEngApp
                 switch (picBox.SizeMode)
                 {
                     case PictureBoxSizeMode.Zoom:
-                        // Zoom picks one ratio by the image's own shape. A wider-than-tall image
-                        // uses the width ratio for both axes and is centered vertically; otherwise
-                        // the height ratio is used and the image is centered horizontally.
+                        // Zoom uses the smaller ratio for both axes. When that is the width ratio
+                        // the image is centered vertically; otherwise it is centered horizontally.
                         // Example: a 300x300 box showing a 600x300 image gives scale 0.5 and
                         // vertical offset (300 - 150) / 2 = 75.
-                        if (picBox.Image.Width > picBox.Image.Height)
+                        if (sx < sy)
                         {
                             sy = sx;
                             vy = (int)(picBox.Height - picBox.Image.Height * sy) / 2;

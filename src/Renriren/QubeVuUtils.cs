@@ -49,10 +49,10 @@ namespace Renriren
 
         internal static string CreateOutputFoldersFull(string resultsFileNameFull)
         {
-            // Expects a path with a folder part. Only the directory is created; the file itself is
+            // Only the directory is created, and none for a bare file name; the file itself is
             // left for the caller to create.
             var resDirPath = Path.GetDirectoryName(resultsFileNameFull);
-            if (!Directory.Exists(resDirPath))
+            if (resDirPath != "" && !Directory.Exists(resDirPath))
                 Directory.CreateDirectory(resDirPath);
             
             return resultsFileNameFull;

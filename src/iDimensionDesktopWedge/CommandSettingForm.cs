@@ -81,13 +81,12 @@ namespace iDimensionDesktopWedge
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            // The mapping takes the edited text before the check, so it holds the new pattern
-            // whichever branch runs below.
-            HotkeyMapping.Command = txtCommand.Text;
-
+            // The mapping takes the edited text only when the dialog closes with OK, so a pattern
+            // refused by the warning and then cancelled leaves it as it was.
             //If the output pattern does not contain the hotkeys
-            if (RecursiveKeysDetection.IsSafeToOutput(HotkeyMapping.Hotkey, HotkeyMapping.Command))
+            if (RecursiveKeysDetection.IsSafeToOutput(HotkeyMapping.Hotkey, txtCommand.Text))
             {
+                HotkeyMapping.Command = txtCommand.Text;
                 DialogResult = DialogResult.OK;
                 Close();
                 return;
@@ -102,6 +101,7 @@ namespace iDimensionDesktopWedge
             if (result == DialogResult.Cancel)
             {
                 //Retain this hotkey binding
+                HotkeyMapping.Command = txtCommand.Text;
                 DialogResult = DialogResult.OK;
                 Close();
             }

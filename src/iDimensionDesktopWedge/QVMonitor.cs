@@ -240,7 +240,11 @@ namespace iDimensionDesktopWedge
             {
                 using (Stream inputStream = response.GetResponseStream())
                 {
-                    image = Image.FromStream(inputStream);
+                    // The image reads its stream for as long as it lives, so it gets a copy in
+                    // memory that outlives the response.
+                    var memoryStream = new MemoryStream();
+                    inputStream.CopyTo(memoryStream);
+                    image = Image.FromStream(memoryStream);
                 }
                 response.Close();
             }

@@ -84,6 +84,11 @@ namespace iDimensionDesktopWedge
                 return;
             }
 
+            // The same holds when the check succeeds.
+            if (IsDisposed)
+            {
+                return;
+            }
             prbCheckingProgress.Visible = false;
             if (checkResult)
             {
@@ -91,12 +96,20 @@ namespace iDimensionDesktopWedge
                 try
                 {
                     // Progress arrives through DownloadProgressChanged, which is subscribed on
-                    // load. Only cancellation is handled here.
+                    // load. Cancellation is reported apart from other failures.
                     await AutoUpdater.Instance.DownloadUpdate();
                 }
                 catch (System.Threading.Tasks.TaskCanceledException)
                 {
                     MessageBox.Show("Update download has been interrupted. Please try again.");
+                }
+                catch (Exception ex)
+                {
+                    log4net.LogManager.GetLogger(typeof(Program)).Error(ex.Message + Environment.NewLine + ex.StackTrace);
+                    if (!IsDisposed)
+                    {
+                        lblDownloading.Text = "An error occured...";
+                    }
                 }
 
             }

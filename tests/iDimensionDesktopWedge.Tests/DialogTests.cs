@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Qubevu.Autoupdate;
 using UpdateServerStandIn;
 using Xunit;
 
@@ -52,6 +53,7 @@ namespace iDimensionDesktopWedge.Tests
                 Answer(program, warning, "OK");
                 Helpers.WaitUntil(() => program.Ui(() => !warning.Visible), what: "the warning to close");
                 Assert.True(program.Ui(() => form.Visible));
+                Assert.Equal("AB", mapping.Command);
 
                 // Cancel in the warning keeps the binding as it is.
                 program.ClickLater(Control<Button>(form, "btnOK"));
@@ -158,6 +160,11 @@ namespace iDimensionDesktopWedge.Tests
                 Assert.True(program.Ui(() => Control<Button>(form, "btnInstallUpdate").Visible));
                 var downloaded = Path.Combine(Path.GetTempPath(), "iDimensionSetup.exe");
                 Assert.Equal(File.ReadAllBytes(server.InstallerPath), File.ReadAllBytes(downloaded));
+
+                // A download that fails after the check is reported like a failed check.
+                program.Ui(() => AutoUpdater.Instance.Init(UpdateBehaviorOptions.Manual, "http://127.0.0.1:" + port + "/version", "http://127.0.0.1:" + port + "/missing"));
+                program.Ui(() => check.PerformClick());
+                Helpers.WaitUntil(() => program.Ui(() => Control<Label>(form, "lblDownloading").Text) == "An error occured...", what: "the download's error");
 
                 server.Stop();
                 program.Ui(() => check.PerformClick());

@@ -39,6 +39,11 @@ namespace iDimensionDesktopWedge.Tests
             Assert.Equal(first, second);
             Assert.Equal(new[] { "ID,NOTE", "3,a", "4,b" }, File.ReadAllLines(first));
 
+            var bare = Guid.NewGuid().ToString("N") + ".csv";
+            Assert.Equal(bare, CsvGenerator.WriteOrAppendToCSV(Record("5", "c"), default(DateTime), bare));
+            Assert.Equal(new[] { "ID,NOTE", "5,c" }, File.ReadAllLines(bare));
+            File.Delete(bare);
+
             Assert.Equal("\"a,b\"", CsvGenerator.StringArrayToCSVCell(new[] { "a", "b" }));
             Assert.Equal("\"x\"\"y\"", CsvGenerator.StringArrayToCSVCell(new[] { "x\"y" }));
             Assert.Equal("", CsvGenerator.StringArrayToCSVCell(null));
@@ -48,14 +53,15 @@ namespace iDimensionDesktopWedge.Tests
         [Theory]
         [InlineData(PictureBoxSizeMode.Zoom, 600, 300, 0.5f, 0.5f, 0, 75)]
         [InlineData(PictureBoxSizeMode.Zoom, 300, 600, 0.5f, 0.5f, 75, 0)]
+        [InlineData(PictureBoxSizeMode.Zoom, 600, 300, 1f, 1f, 150, 0, 900)]
         [InlineData(PictureBoxSizeMode.StretchImage, 600, 300, 0.5f, 1f, 0, 0)]
         [InlineData(PictureBoxSizeMode.CenterImage, 600, 200, 1f, 1f, -150, 50)]
         [InlineData(PictureBoxSizeMode.Normal, 600, 300, 1f, 1f, 0, 0)]
-        public void PictureBoxScaleAndOffsetFollowItsSizeMode(PictureBoxSizeMode mode, int width, int height, float sx, float sy, int vx, int vy)
+        public void PictureBoxScaleAndOffsetFollowItsSizeMode(PictureBoxSizeMode mode, int width, int height, float sx, float sy, int vx, int vy, int boxWidth = 300)
         {
             UiThread.Run(() =>
             {
-                using (var picture = new PictureBox { Size = new Size(300, 300), SizeMode = mode, Image = new Bitmap(width, height) })
+                using (var picture = new PictureBox { Size = new Size(boxWidth, 300), SizeMode = mode, Image = new Bitmap(width, height) })
                 {
                     SizeF scale;
                     Size offset;
