@@ -99,7 +99,7 @@ namespace iDimensionDesktopWedge
 
         // Register For All Hotkeys
         [DllImport("user32.dll")]
-        public static extern bool RegisterHotKey(IntPtr hWnd, int id, int fsModifiers, int vlc);
+        public static extern bool RegisterHotKey(IntPtr hWnd, int id, int fsModifiers, int vk);
 
         [DllImport("user32.dll")]
         public static extern bool UnregisterHotKey(IntPtr hWnd, int id);
@@ -407,10 +407,10 @@ namespace iDimensionDesktopWedge
                 return false;
 
             int fsModifier;
-            int vlc;
+            int vk;
 
             var convertStatus = ConvertKeysToRegisterHotKey.Convert(
-                hotKeyMapping.Hotkey, out fsModifier, out vlc);
+                hotKeyMapping.Hotkey, out fsModifier, out vk);
 
             if (!convertStatus)
             {
@@ -420,7 +420,7 @@ namespace iDimensionDesktopWedge
                 return false;
             }
 
-            RegisterHotKey(this.Handle, hotKeyId, fsModifier, vlc);
+            RegisterHotKey(this.Handle, hotKeyId, fsModifier, vk);
             return true;
         }
 
@@ -780,13 +780,13 @@ namespace iDimensionDesktopWedge
         private void SaveLastCaptureId(string targetFolder, string fileName, string captureId)
         {
             lastSavedCaptureId = captureId;
-            var imgPath = Path.Combine(targetFolder, fileName);
+            var filePath = Path.Combine(targetFolder, fileName);
 
-            var fileExists = File.Exists(imgPath);
+            var fileExists = File.Exists(filePath);
 
             // FileMode.Create would fail once this file carries the Hidden attribute, so the file
             // is opened in place and truncated by hand after writing.
-            using (var fs = new FileStream(imgPath, FileMode.OpenOrCreate))
+            using (var fs = new FileStream(filePath, FileMode.OpenOrCreate))
             {
                 using (TextWriter fileWriter = new StreamWriter(fs))
                 {
@@ -799,9 +799,9 @@ namespace iDimensionDesktopWedge
                 }
             }
 
-            if ((File.GetAttributes(imgPath) & FileAttributes.Hidden) != FileAttributes.Hidden)
+            if ((File.GetAttributes(filePath) & FileAttributes.Hidden) != FileAttributes.Hidden)
             {
-                File.SetAttributes(imgPath, File.GetAttributes(imgPath) | FileAttributes.Hidden);
+                File.SetAttributes(filePath, File.GetAttributes(filePath) | FileAttributes.Hidden);
             }
         }
 
@@ -810,18 +810,18 @@ namespace iDimensionDesktopWedge
             var lastCaptureId = "";
             try
             {
-                var imgPath = Path.Combine(targetFolder, fileName);
+                var filePath = Path.Combine(targetFolder, fileName);
 
-                var exists = File.Exists(imgPath);
+                var exists = File.Exists(filePath);
 
                 if (!exists)
                     return;
 
-                using (var sr = new System.IO.StreamReader(imgPath))
+                using (var sr = new System.IO.StreamReader(filePath))
                 {
                     char[] buffer = new char[128];
-                    var bytesRead = sr.Read(buffer, 0, buffer.Length);
-                    lastCaptureId = (new string(buffer, 0, bytesRead)).Trim();
+                    var charsRead = sr.Read(buffer, 0, buffer.Length);
+                    lastCaptureId = (new string(buffer, 0, charsRead)).Trim();
                     // Keeps only the first token. For example, "A17 extra" read back gives "A17".
                     // At most 128 characters of the file are read.
                     lastCaptureId = lastCaptureId.Split(new char[] { ' ', ',', '.', '-', ':', '/', '\\', '|' })[0];
@@ -842,7 +842,7 @@ namespace iDimensionDesktopWedge
         private void SaveXml(string dataFolder, string xmlFileName, SelsaVo.QVStatus qvStatus)
         {
             var targetFolder = dataFolder;
-            var imgPath = Path.Combine(targetFolder, xmlFileName);
+            var filePath = Path.Combine(targetFolder, xmlFileName);
 
             if (!Directory.Exists(targetFolder))
             {
@@ -850,9 +850,9 @@ namespace iDimensionDesktopWedge
                 Directory.CreateDirectory(targetFolder);
             }
 
-            var fileExists = File.Exists(imgPath);
+            var fileExists = File.Exists(filePath);
 
-            var sw = new StreamWriter(imgPath, true); //append 'true'
+            var sw = new StreamWriter(filePath, true); //append 'true'
             sw.Write(qvStatus.RawStatusXml);
 
             sw.Close();
@@ -899,7 +899,7 @@ namespace iDimensionDesktopWedge
         private void SaveDataRows(string dataFolder, string dataFileName, string[] dataRows, ExpandSendKeys.DataRowFormat format)
         {
             var targetFolder = dataFolder;
-            var imgPath = Path.Combine(targetFolder, dataFileName);
+            var filePath = Path.Combine(targetFolder, dataFileName);
 
             if (!Directory.Exists(targetFolder))
             {
@@ -907,9 +907,9 @@ namespace iDimensionDesktopWedge
                 Directory.CreateDirectory(targetFolder);
             }
 
-            var fileExists = File.Exists(imgPath);
+            var fileExists = File.Exists(filePath);
 
-            var sw = new StreamWriter(imgPath, true); //append 'true'
+            var sw = new StreamWriter(filePath, true); //append 'true'
             // The header row (index 0) is written only when the file is new. The data row (index
             // 1) is appended every time.
             if (!fileExists)
