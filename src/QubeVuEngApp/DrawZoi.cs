@@ -48,8 +48,8 @@ namespace QubeVuEngApp
                 // center (100,50), d1=40, d2=20, theta=0 gives cos=1, sin=0, a=0, b=1, so the
                 // corner is (80,40). The sides then run (80,40)-(80,60), (80,40)-(120,40),
                 // (120,40)-(120,60) and (120,60)-(80,60).
-                float ptx = (float)(x - cosTheta * 0.5f * d1 - a * 0.5f * d2);  //Rotate around the center
-                float pty = (float)(y - sinTheta * 0.5f * d1 - b * 0.5f * d2);
+                float ptx = x - cosTheta * 0.5f * d1 - a * 0.5f * d2;  //Rotate around the center
+                float pty = y - sinTheta * 0.5f * d1 - b * 0.5f * d2;
 
                 float p2x = (int)(ptx + a * d2);
                 float p2y = (int)(pty + b * d2);

@@ -391,8 +391,6 @@ namespace iDimensionDesktopWedge
             // Register Hotkey
             try
             {
-                if (this.IsHandleCreated)
-                    ;
                 // Unregistering the same id first lets a settings change rebind an id that is
                 // already in use.
                 UnregisterHotKey(this.Handle, hotKeyId);
@@ -782,8 +780,6 @@ namespace iDimensionDesktopWedge
             lastSavedCaptureId = captureId;
             var filePath = Path.Combine(targetFolder, fileName);
 
-            var fileExists = File.Exists(filePath);
-
             // FileMode.Create would fail once this file carries the Hidden attribute, so the file
             // is opened in place and truncated by hand after writing.
             using (var fs = new FileStream(filePath, FileMode.OpenOrCreate))
@@ -812,9 +808,7 @@ namespace iDimensionDesktopWedge
             {
                 var filePath = Path.Combine(targetFolder, fileName);
 
-                var exists = File.Exists(filePath);
-
-                if (!exists)
+                if (!File.Exists(filePath))
                     return;
 
                 using (var sr = new System.IO.StreamReader(filePath))
@@ -841,16 +835,13 @@ namespace iDimensionDesktopWedge
 
         private void SaveXml(string dataFolder, string xmlFileName, SelsaVo.QVStatus qvStatus)
         {
-            var targetFolder = dataFolder;
-            var filePath = Path.Combine(targetFolder, xmlFileName);
+            var filePath = Path.Combine(dataFolder, xmlFileName);
 
-            if (!Directory.Exists(targetFolder))
+            if (!Directory.Exists(dataFolder))
             {
-                PrintVerbose("Creating directory " + targetFolder);
-                Directory.CreateDirectory(targetFolder);
+                PrintVerbose("Creating directory " + dataFolder);
+                Directory.CreateDirectory(dataFolder);
             }
-
-            var fileExists = File.Exists(filePath);
 
             var sw = new StreamWriter(filePath, true); //append 'true'
             sw.Write(qvStatus.RawStatusXml);
@@ -860,12 +851,10 @@ namespace iDimensionDesktopWedge
 
         private void SaveImages(string dataFolder, SelsaVo.QVStatus qvStatus)
         {
-            var targetFolder = dataFolder;
-
-            if (!Directory.Exists(targetFolder))
+            if (!Directory.Exists(dataFolder))
             {
-                PrintVerbose("Creating directory " + targetFolder);
-                Directory.CreateDirectory(targetFolder);
+                PrintVerbose("Creating directory " + dataFolder);
+                Directory.CreateDirectory(dataFolder);
             }
 
             if (qvStatus.CapturedData == null)
@@ -898,13 +887,12 @@ namespace iDimensionDesktopWedge
 
         private void SaveDataRows(string dataFolder, string dataFileName, string[] dataRows, ExpandSendKeys.DataRowFormat format)
         {
-            var targetFolder = dataFolder;
-            var filePath = Path.Combine(targetFolder, dataFileName);
+            var filePath = Path.Combine(dataFolder, dataFileName);
 
-            if (!Directory.Exists(targetFolder))
+            if (!Directory.Exists(dataFolder))
             {
-                PrintVerbose("Creating directory " + targetFolder);
-                Directory.CreateDirectory(targetFolder);
+                PrintVerbose("Creating directory " + dataFolder);
+                Directory.CreateDirectory(dataFolder);
             }
 
             var fileExists = File.Exists(filePath);
@@ -1706,8 +1694,6 @@ namespace iDimensionDesktopWedge
 
                     if (cd != null)
                     {
-                        var scaleData = cd.ScaleData;
-
                         length = string.Format("{0}", cd.Dimensions.Length);
                         width = string.Format("{0}", cd.Dimensions.Width);
                         height = string.Format("{0}", cd.Dimensions.Height);

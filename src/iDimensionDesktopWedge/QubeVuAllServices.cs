@@ -195,7 +195,6 @@ namespace iDimensionDesktopWedge
             XmlReader xmlReader = XmlReader.Create(sReader, settings);
 
             object responseResult = serializer.Deserialize(xmlReader);
-            Convert.ChangeType(responseResult, responseType);
             return responseResult;
         }
         #endregion

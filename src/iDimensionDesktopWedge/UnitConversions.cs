@@ -147,7 +147,6 @@ namespace iDimensionDesktopWedge
         {
             decimal grams;
 
-            grams = 0;
             // scaleFactor shifts the decimal point: weight 1234 with scaleFactor -2 gives 12.34.
             // The double power is cast to decimal, so a scaleFactor above 28 throws
             // OverflowException.
