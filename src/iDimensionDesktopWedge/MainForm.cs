@@ -259,7 +259,7 @@ namespace iDimensionDesktopWedge
 
         private async void Instance_NewVersionAvailableToDownload()
         {
-            if (Properties.Settings.Default.CheckForAutoUpdates == 1)
+            if (Properties.Settings.Default.CheckForAutoUpdates == (int)UpdateBehaviorOptions.Prompt)
             {
                 if (!suppressUpdatePrompt && !isSettingsFormShowing)
                 {
@@ -283,7 +283,7 @@ namespace iDimensionDesktopWedge
         {
             if(!isSettingsFormShowing)
             {
-                if (Properties.Settings.Default.CheckForAutoUpdates == 1)
+                if (Properties.Settings.Default.CheckForAutoUpdates == (int)UpdateBehaviorOptions.Prompt)
                 {
                     if (!suppressUpdatePrompt)
                     {
@@ -299,7 +299,7 @@ namespace iDimensionDesktopWedge
                         suppressUpdatePrompt = true;
                     }
                 }
-                else if (Properties.Settings.Default.CheckForAutoUpdates == 2)
+                else if (Properties.Settings.Default.CheckForAutoUpdates == (int)UpdateBehaviorOptions.Automatic)
                 {
                     if (!suppressUpdatePrompt)
                     {

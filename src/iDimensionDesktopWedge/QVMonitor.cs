@@ -112,7 +112,7 @@ namespace iDimensionDesktopWedge
         {
             QVStatus status = null;
             // The timer is stopped for the whole poll so that a slow request cannot overlap the
-            // next tick. Line 163 must always run, or polling stops for good.
+            // next tick. The Start at the end must always run, or polling stops for good.
             StatusUpdateTimer.Stop();
             // don't leak the exceptions if the network is down or there is an exception
             try

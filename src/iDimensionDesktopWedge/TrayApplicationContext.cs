@@ -5,7 +5,7 @@ using Qubevu.Autoupdate;
 namespace iDimensionDesktopWedge
 {
     /// <summary>
-    /// Keeps the program in the tray: the notify icon, its menu with the jobs that MainForm
+    /// Keeps the program in the tray: the notify icon, its menu with the actions that MainForm
     /// offers, and the message loop, which ends when MainForm closes for real.
     /// </summary>
     internal class TrayApplicationContext : ApplicationContext

@@ -77,7 +77,7 @@ namespace iDimensionDesktopWedge.Tests
         }
 
         [Fact]
-        public void TrayMenuReachesEachJobOfTheStatusWindow()
+        public void TrayMenuReachesEachActionOfTheStatusWindow()
         {
             var standInLog = Path.GetTempFileName();
             Environment.SetEnvironmentVariable("STANDIN_LOG", standInLog);
